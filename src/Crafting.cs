@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Text;
+using System.IO;
+using System.Windows.Forms;
+
+namespace FastList2
+{
+    class Crafting
+    {
+        public static System.Collections.Generic.List<tCraftData> CraftList = new System.Collections.Generic.List<tCraftData>();
+        public static System.Collections.Generic.List<string> Menu = new System.Collections.Generic.List<string>(); //Menu list for all crafting skills
+        
+        /// <summary>
+        /// Any exception returns false. Recipes read before it stay in the lists, and a second call
+        /// appends again.
+        /// </summary>
+        public static bool LoadFromFile(string FileName)
+        {
+            bool success = true;
+
+            System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
+            try
+            {
+                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open)))
+                {
+                    // Read only to skip it; the loop runs to the end of the stream.
+                    int crCount = b.ReadInt32();
+                    while (b.BaseStream.Position < b.BaseStream.Length)
+                    {
+                        tCraftData CraftData = new tCraftData();
+                        CraftData.CraftID = b.ReadInt32();
+                        // Names are an Int32 length followed by ASCII bytes.
+                        CraftData.Name = encoding.GetString(b.ReadBytes(b.ReadInt32()));
+                        CraftData.NeedSkill = b.ReadInt32();
+                        CraftData.Unk1 = b.ReadInt32();
+                        CraftData.ItemID = b.ReadInt32();
+                        CraftData.Level1 = b.ReadInt32();
+                        CraftData.Unk2 = b.ReadInt32();
+                        CraftData.Level2 = b.ReadInt32();
+                        CraftData.Unk3 = b.ReadInt32();
+                        CraftData.Gold = b.ReadInt64();
+                        // Every recipe has exactly five ingredient slots of two Int32 values each,
+                        // whether used or not.
+                        CraftData.Items = new tCraftItems[5];
+                        for(int j=0;j<5;j++)
+                            CraftData.Items[j] = new tCraftItems( b.ReadInt32(), b.ReadInt32());
+
+                        // The item name is looked up once, here, so the menu text reflects the
+                        // item table as it stands at this moment.
+                        string MenuName = CraftData.ItemID + " - " + Items.GetNameFromID(CraftData.ItemID);
+                        Menu.Add(MenuName);
+
+                        CraftList.Add(CraftData);
+                    }
+                }
+            }
+            catch
+            {
+                success = false;
+            }
+            return success;
+        }
+    }
+
+
+}
