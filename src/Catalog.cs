@@ -51,7 +51,7 @@ namespace FastList2
                         p.Tab = rFile.ReadInt32();
                         p.Price = rFile.ReadInt32();
                         p.MileAge = rFile.ReadInt32();
-                        p.Flag = rFile.ReadInt32();
+                        p.Featured = rFile.ReadInt32();
                         // Any byte other than 1 leaves Enabled at its default.
                         if (rFile.ReadByte() == 1) p.Enabled = true;
                         // Each string is an Int32 byte count followed by that many ASCII bytes.
@@ -126,5 +126,48 @@ namespace FastList2
                 return false;
             }
         }
+    }
+
+    /// <summary>
+    /// One product of the catalog, as Catalog.ReadFile reads it. Featured is 1 for Featured, 2 for
+    /// Popular and 3 for Limited Qty.
+    /// </summary>
+    public class tMallProduct
+    {
+        public int ProductID { get; set; }
+
+        public int Tab { get; set; }
+
+        public int Price { get; set; }
+
+        public int MileAge { get; set; }
+
+        public int Featured { get; set; }
+
+        public bool Enabled { get; set; }
+
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public List<tMallItem> Items { get; set; }
+
+        public int IconItem { get; set; }
+    }
+
+    /// <summary>
+    /// One item included in a product.
+    /// </summary>
+    public class tMallItem
+    {
+        public int ItemID { get; set; }
+
+        public int Level { get; set; }
+
+        public int Plus { get; set; }
+
+        public int Unknown { get; set; }
+
+        public int Amount { get; set; }
     }
 }

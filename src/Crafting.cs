@@ -62,5 +62,47 @@ namespace FastList2
         }
     }
 
+    /// <summary>
+    /// One recipe, as Crafting.LoadFromFile reads it.
+    /// </summary>
+    public class tCraftData
+    {
+        public int CraftID { get; set; }
 
+        public string Name { get; set; }
+
+        public int NeedSkill { get; set; }
+
+        public int Unk1 { get; set; }
+
+        public int ItemID { get; set; }
+
+        public int Level1 { get; set; }
+
+        public int Unk2 { get; set; }
+
+        public int Level2 { get; set; }
+
+        public int Unk3 { get; set; }
+
+        public long Gold { get; set; }
+
+        public tCraftItems[] Items { get; set; }
+    }
+
+    /// <summary>
+    /// One ingredient slot of a recipe; an ItemID of -1 is an empty slot.
+    /// </summary>
+    public class tCraftItems
+    {
+        public tCraftItems(int itemID, int amount)
+        {
+            ItemID = itemID;
+            Amount = amount;
+        }
+
+        public int ItemID { get; set; }
+
+        public int Amount { get; set; }
+    }
 }

@@ -64,4 +64,68 @@ namespace FastList2
             return complete;
         }
     }
+
+    /// <summary>
+    /// One title, as Titletool.ReadFile reads it.
+    /// </summary>
+    public class tTitle
+    {
+        public Int32 TitleID { get; set; }
+
+        public String Name { get; set; }
+
+        public String Description { get; set; }
+
+        public String Effect { get; set; }
+
+        public String Attack { get; set; }
+
+        public String Damage { get; set; }
+
+        public tColor ForeGround { get; set; }
+
+        public tColor BackGround { get; set; }
+
+        public tBloodseal[] Seals { get; set; }
+
+        public Int32 ItemID { get; set; }
+    }
+
+    /// <summary>
+    /// A colour from four bytes in file order: red, green, blue, alpha.
+    /// </summary>
+    public class tColor
+    {
+        public tColor(Byte r, Byte g, Byte b, Byte a)
+        {
+            R = r;
+            G = g;
+            B = b;
+            A = a;
+        }
+
+        public Byte R { get; set; }
+
+        public Byte G { get; set; }
+
+        public Byte B { get; set; }
+
+        public Byte A { get; set; }
+    }
+
+    /// <summary>
+    /// One of a title's seals: the seal's id and its level.
+    /// </summary>
+    public class tBloodseal
+    {
+        public tBloodseal(Int32 sealID, Byte level)
+        {
+            SealID = sealID;
+            Level = level;
+        }
+
+        public Int32 SealID { get; set; }
+
+        public Byte Level { get; set; }
+    }
 }
