@@ -38,6 +38,7 @@ namespace FastList2
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.lbItemList = new System.Windows.Forms.ListBox();
             this.btnItemDetails = new System.Windows.Forms.Button();
+            this.btnItem3D = new System.Windows.Forms.Button();
             this.tbItemDescr = new System.Windows.Forms.TextBox();
             this.pbItemIcon = new System.Windows.Forms.PictureBox();
             this.tabNPC = new System.Windows.Forms.TabPage();
@@ -48,6 +49,7 @@ namespace FastList2
             this.splitContainer4 = new System.Windows.Forms.SplitContainer();
             this.lbNpcList = new System.Windows.Forms.ListBox();
             this.btnNpcDetails = new System.Windows.Forms.Button();
+            this.btnNpc3D = new System.Windows.Forms.Button();
             this.tabSkills = new System.Windows.Forms.TabPage();
             this.splitContainer5 = new System.Windows.Forms.SplitContainer();
             this.tbSkillSearch = new System.Windows.Forms.TextBox();
@@ -305,6 +307,7 @@ namespace FastList2
             // splitContainer2.Panel2
             // 
             this.splitContainer2.Panel2.Controls.Add(this.btnItemDetails);
+            this.splitContainer2.Panel2.Controls.Add(this.btnItem3D);
             this.splitContainer2.Panel2.Controls.Add(this.tbItemDescr);
             this.splitContainer2.Panel2.Controls.Add(this.pbItemIcon);
             this.splitContainer2.Size = new System.Drawing.Size(252, 459);
@@ -332,6 +335,18 @@ namespace FastList2
             this.btnItemDetails.Text = "More details";
             this.btnItemDetails.UseVisualStyleBackColor = true;
             this.btnItemDetails.Click += new System.EventHandler(this.btnItemDetails_Click);
+            // 
+            // btnItem3D
+            // 
+            this.btnItem3D.Image = global::FastList2.Properties.Resources._3D_rotation_tool;
+            this.btnItem3D.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnItem3D.Location = new System.Drawing.Point(7, 50);
+            this.btnItem3D.Name = "btnItem3D";
+            this.btnItem3D.Size = new System.Drawing.Size(107, 23);
+            this.btnItem3D.TabIndex = 4;
+            this.btnItem3D.Text = "3D preview";
+            this.btnItem3D.UseVisualStyleBackColor = true;
+            this.btnItem3D.Click += new System.EventHandler(this.btnItem3D_Click);
             // 
             // tbItemDescr
             // 
@@ -437,6 +452,7 @@ namespace FastList2
             // splitContainer4.Panel2
             // 
             this.splitContainer4.Panel2.Controls.Add(this.btnNpcDetails);
+            this.splitContainer4.Panel2.Controls.Add(this.btnNpc3D);
             this.splitContainer4.Size = new System.Drawing.Size(252, 459);
             this.splitContainer4.SplitterDistance = 423;
             this.splitContainer4.TabIndex = 0;
@@ -462,6 +478,18 @@ namespace FastList2
             this.btnNpcDetails.Text = "More details";
             this.btnNpcDetails.UseVisualStyleBackColor = true;
             this.btnNpcDetails.Click += new System.EventHandler(this.btnNpcDetails_Click);
+            // 
+            // btnNpc3D
+            // 
+            this.btnNpc3D.Image = global::FastList2.Properties.Resources._3D_rotation_tool;
+            this.btnNpc3D.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNpc3D.Location = new System.Drawing.Point(7, 3);
+            this.btnNpc3D.Name = "btnNpc3D";
+            this.btnNpc3D.Size = new System.Drawing.Size(107, 23);
+            this.btnNpc3D.TabIndex = 4;
+            this.btnNpc3D.Text = "3D preview";
+            this.btnNpc3D.UseVisualStyleBackColor = true;
+            this.btnNpc3D.Click += new System.EventHandler(this.btnNpc3D_Click);
             // 
             // tabSkills
             // 
@@ -1498,6 +1526,7 @@ namespace FastList2
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.SplitContainer splitContainer2;
         private System.Windows.Forms.Button btnItemDetails;
+        private System.Windows.Forms.Button btnItem3D;
         private System.Windows.Forms.TextBox tbItemDescr;
         private System.Windows.Forms.PictureBox pbItemIcon;
         private System.Windows.Forms.ListBox lbItemList;
@@ -1509,6 +1538,7 @@ namespace FastList2
         private System.Windows.Forms.SplitContainer splitContainer4;
         private System.Windows.Forms.ListBox lbNpcList;
         private System.Windows.Forms.Button btnNpcDetails;
+        private System.Windows.Forms.Button btnNpc3D;
         private System.Windows.Forms.SplitContainer splitContainer5;
         private System.Windows.Forms.TextBox tbSkillSearch;
         private System.Windows.Forms.Label label3;
