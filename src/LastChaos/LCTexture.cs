@@ -175,6 +175,7 @@ namespace LastChaos
                 case TexFormat.DXT3:
                     DXTDecompression.decompressImage(out result, w, h,
                         GetMipMap(MipmapLevel), 2);
+                    result = RGBARecolor(result);
                     break;
                 case TexFormat.RGB:
                     result = GetMipMap(MipmapLevel);
@@ -210,7 +211,8 @@ namespace LastChaos
             return data;
         }
         /// <summary>
-        /// Swaps the first two bytes of each 3-byte pixel, in place on the given array.
+        /// Swaps bytes 0 and 2 of each 3-byte pixel to match the blue-first memory order GDI+ uses
+        /// for 24bpp RGB. Works in place and returns the same array.
         /// </summary>
         private byte[] RGBRecolor(byte[] data)
         {
@@ -220,9 +222,9 @@ namespace LastChaos
                 byte g = data[i + 1];
                 byte b = data[i + 2];
 
-                data[i] = g;
-                data[i + 1] = tmp;
-                data[i + 2] = b;
+                data[i] = b;
+                data[i + 1] = g;
+                data[i + 2] = tmp;
             }
             return data;
         }
