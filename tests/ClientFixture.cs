@@ -46,6 +46,23 @@ namespace DataBrowser.Tests
             return Get<ListBox>(list).Items.Cast<string>().ToArray();
         }
 
+        /// <summary>
+        /// Picks a kind (where the tab has one) and types a search, as a user does, on the tab
+        /// whose controls are named cb{tab}Kind, tb{tab}Search and lb{tab}List; returns the list.
+        /// </summary>
+        public static string[] Filter(string tab, string kind, string search)
+        {
+            if (kind != null)
+                Get<ComboBox>("cb" + tab + "Kind").SelectedItem = kind;
+            Get<TextBox>("tb" + tab + "Search").Text = search;
+            return Entries("lb" + tab + "List");
+        }
+
+        public static void Select(string tab, string entry)
+        {
+            Get<ListBox>("lb" + tab + "List").SelectedItem = entry;
+        }
+
         public static void Click(string handler)
         {
             typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, EventArgs.Empty });

@@ -11,28 +11,21 @@ namespace DataBrowser.Tests
 {
     public class ItemTests
     {
-        static void Show(string kind, string search, string entry)
-        {
-            Get<ComboBox>("cbItemKind").SelectedItem = kind;
-            Get<TextBox>("tbItemSearch").Text = search;
-            Get<ListBox>("lbItemList").SelectedItem = entry;
-        }
-
         [Fact]
         public void KindAndSearchNarrowTheListAndSelectionShowsIconAndDescription()
         {
-            Show("Weapons", "long", "2 - Long Sword");
-            Assert.Equal(new[] { "2 - Long Sword" }, Entries("lbItemList"));
+            Assert.Equal(new[] { "2 - Long Sword" }, Filter("Item", "Weapons", "long"));
+            Select("Item", "2 - Long Sword");
             Assert.Equal("A long blade.", Get<TextBox>("tbItemDescr").Text);
             Assert.Equal(Color.Lime.ToArgb(), Argb(Get<PictureBox>("pbItemIcon").Image, 16, 16));
-            Show("Potions", "", "5 - Red Potion");
-            Assert.Equal(new[] { "5 - Red Potion" }, Entries("lbItemList"));
+            Assert.Equal(new[] { "5 - Red Potion" }, Filter("Item", "Potions", ""));
         }
 
         [Fact]
         public void DetailsWindowShowsTheItemsFields()
         {
-            Show("All items", "", "4 - Silver Ring");
+            Filter("Item", "All items", "");
+            Select("Item", "4 - Silver Ring");
             string details = DetailsOf<ItemDetails>("btnItemDetails_Click");
             Assert.Contains("Name : Silver Ring", details);
             Assert.Contains("Kind : 2", details);
@@ -42,7 +35,8 @@ namespace DataBrowser.Tests
         [Fact]
         public void ThreeDButtonStartsTheViewerWithTheModelPath()
         {
-            Show("All items", "", "1 - Short Sword");
+            Filter("Item", "All items", "");
+            Select("Item", "1 - Short Sword");
             string log = Path.Combine("Tools", "3dview.log");
             Click("btnItem3D_Click");
             for (int i = 0; i < 100 && !File.Exists(log); i++)

@@ -14,22 +14,15 @@ namespace DataBrowser.Tests
                 .Select(r => Argb((Image)r.Cells[0].Value, 16, 16) + " " + r.Cells[1].Value + " " + r.Cells[2].Value).ToArray();
         }
 
-        static string[] Show(string category, string search)
-        {
-            Get<ComboBox>("cbMallKind").SelectedItem = category;
-            Get<TextBox>("tbMallSearch").Text = search;
-            return Entries("lbMallList");
-        }
-
         [Fact]
         public void CategoryAndSearchNarrowTheListAndSelectionShowsTheProduct()
         {
-            Assert.Equal(new[] { "200 - Potion Pack", "201 - Mystery Box" }, Show("All Products", ""));
-            Assert.Equal(new[] { "201 - Mystery Box" }, Show("Popular", ""));
-            Assert.Equal(new[] { "200 - Potion Pack" }, Show("Boost", ""));
-            Assert.Empty(Show("Featured", "box"));
-            Assert.Equal(new[] { "200 - Potion Pack" }, Show("Featured", "pack"));
-            Get<ListBox>("lbMallList").SelectedIndex = 0;
+            Assert.Equal(new[] { "200 - Potion Pack", "201 - Mystery Box" }, Filter("Mall", "All Products", ""));
+            Assert.Equal(new[] { "201 - Mystery Box" }, Filter("Mall", "Popular", ""));
+            Assert.Equal(new[] { "200 - Potion Pack" }, Filter("Mall", "Boost", ""));
+            Assert.Empty(Filter("Mall", "Featured", "box"));
+            Assert.Equal(new[] { "200 - Potion Pack" }, Filter("Mall", "Featured", "pack"));
+            Select("Mall", "200 - Potion Pack");
             Assert.Equal(1500.ToString("N0"), Get<Label>("lblMallPrice").Text);
             Assert.Equal("Ten potions.", Get<TextBox>("tbMallDescr").Text);
             Assert.Equal(Color.Blue.ToArgb(), Argb(Get<PictureBox>("pbMallIcon").Image, 16, 16));
@@ -40,17 +33,16 @@ namespace DataBrowser.Tests
         [Fact]
         public void ProductWithoutIconShowsItem19sIcon()
         {
-            Show("Upgrade", "");
-            Get<ListBox>("lbMallList").SelectedItem = "201 - Mystery Box";
+            Filter("Mall", "Upgrade", "");
+            Select("Mall", "201 - Mystery Box");
             Assert.Equal(Color.White.ToArgb(), Argb(Get<PictureBox>("pbMallIcon").Image, 16, 16));
         }
 
         [Fact]
         public void RecipeShowsSkillLevelGoldFirstAndEachFilledIngredient()
         {
-            Get<TextBox>("tbCraftSearch").Text = "long";
-            Assert.Equal(new[] { "2 - Long Sword" }, Entries("lbCraftList"));
-            Get<ListBox>("lbCraftList").SelectedIndex = 0;
+            Assert.Equal(new[] { "2 - Long Sword" }, Filter("Craft", null, "long"));
+            Select("Craft", "2 - Long Sword");
             Assert.Equal("Blacksmithing", Get<Label>("lblCraftSkill").Text);
             Assert.Equal("5", Get<Label>("lblCraftLevel").Text);
             Assert.Equal(Color.Lime.ToArgb(), Argb(Get<PictureBox>("pbCraftIcon").Image, 16, 16));

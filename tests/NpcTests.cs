@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using FastList2;
 using Xunit;
 using static DataBrowser.Tests.ClientFixture;
@@ -7,28 +6,21 @@ namespace DataBrowser.Tests
 {
     public class NpcTests
     {
-        static string[] Show(string kind, string search)
-        {
-            Get<ComboBox>("cbNpcKind").SelectedItem = kind;
-            Get<TextBox>("tbNpcSearch").Text = search;
-            return Entries("lbNpcList");
-        }
-
         [Fact]
         public void EachKindShowsItsEntriesAndSearchNarrowsThem()
         {
-            Assert.Equal(new[] { "10 - Guard Captain" }, Show("Only NPCs", ""));
-            Assert.Equal(new[] { "11 - Wolf", "12 - Dragon King" }, Show("Only Monsters", ""));
-            Assert.Equal(new[] { "11 - Wolf" }, Show("Only Normal Monsters", ""));
-            Assert.Equal(new[] { "12 - Dragon King" }, Show("Only Boss Monsters", ""));
-            Assert.Equal(new[] { "12 - Dragon King" }, Show("All NPCs and Monsters", "drag"));
+            Assert.Equal(new[] { "10 - Guard Captain" }, Filter("Npc", "Only NPCs", ""));
+            Assert.Equal(new[] { "11 - Wolf", "12 - Dragon King" }, Filter("Npc", "Only Monsters", ""));
+            Assert.Equal(new[] { "11 - Wolf" }, Filter("Npc", "Only Normal Monsters", ""));
+            Assert.Equal(new[] { "12 - Dragon King" }, Filter("Npc", "Only Boss Monsters", ""));
+            Assert.Equal(new[] { "12 - Dragon King" }, Filter("Npc", "All NPCs and Monsters", "drag"));
         }
 
         [Fact]
         public void DetailsWindowShowsTheNpcsFields()
         {
-            Show("All NPCs and Monsters", "");
-            Get<ListBox>("lbNpcList").SelectedItem = "11 - Wolf";
+            Filter("Npc", "All NPCs and Monsters", "");
+            Select("Npc", "11 - Wolf");
             string details = DetailsOf<NpcDetails>("btnNpcDetails_Click");
             Assert.Contains("Name : Wolf", details);
             Assert.Contains("Kind : 1", details);

@@ -8,20 +8,12 @@ namespace DataBrowser.Tests
 {
     public class QuestTests
     {
-        static void Show(string region, string search, string entry)
-        {
-            Get<ComboBox>("cbQuestKind").SelectedItem = region;
-            Get<TextBox>("tbQuestSearch").Text = search;
-            Get<ListBox>("lbQuestList").SelectedItem = entry;
-        }
-
         [Fact]
         public void RegionAndSearchNarrowTheListAndSelectionShowsNpcsAndPrizes()
         {
-            Show("Other", "", "102 - Lost Letter");
-            Assert.Equal(new[] { "102 - Lost Letter" }, Entries("lbQuestList"));
-            Show("Merac", "wolf", "100 - Wolf Hunt");
-            Assert.Equal(new[] { "100 - Wolf Hunt" }, Entries("lbQuestList"));
+            Assert.Equal(new[] { "102 - Lost Letter" }, Filter("Quest", "Other", ""));
+            Assert.Equal(new[] { "100 - Wolf Hunt" }, Filter("Quest", "Merac", "wolf"));
+            Select("Quest", "100 - Wolf Hunt");
             Assert.Equal("10 - Guard Captain", Get<Label>("lblQuestStartNpc").Text);
             Assert.Equal("10 - Guard Captain", Get<Label>("lblQuestEndNpc").Text);
             string[] rows = Get<DataGridView>("dgQuest").Rows.Cast<DataGridViewRow>()
@@ -32,7 +24,8 @@ namespace DataBrowser.Tests
         [Fact]
         public void DetailsWindowShowsTheQuestAndItsPrizes()
         {
-            Show("Dratan", "", "101 - Dragon Slayer");
+            Filter("Quest", "Dratan", "");
+            Select("Quest", "101 - Dragon Slayer");
             string details = DetailsOf<QuestDetails>("btnQuestDetails_Click");
             Assert.Contains("Name : Dragon Slayer", details);
             Assert.Contains("EndNpc : 12", details);

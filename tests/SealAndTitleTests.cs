@@ -11,9 +11,8 @@ namespace DataBrowser.Tests
         [Fact]
         public void SearchThenOneRowPerLevelWithItsValue()
         {
-            Get<TextBox>("tbSealSearch").Text = "strength";
-            Assert.Equal(new[] { "1 - Strength Seal" }, Entries("lbSealList"));
-            Get<ListBox>("lbSealList").SelectedIndex = 0;
+            Assert.Equal(new[] { "1 - Strength Seal" }, Filter("Seal", null, "strength"));
+            Select("Seal", "1 - Strength Seal");
             string[] rows = Get<DataGridView>("dgSeal").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[0].Value + ":" + r.Cells[1].Value).ToArray();
             Assert.Equal(new[] { "1:5", "2:10", "3:15" }, rows);
@@ -23,11 +22,11 @@ namespace DataBrowser.Tests
         public void TitlePreviewTakesItsColoursAndItsItemsName()
         {
             Label preview = Get<Label>("lbTitlePreview");
-            Get<ListBox>("lbTitleList").SelectedItem = "11 - Wolf Hunter Title";
+            Select("Title", "11 - Wolf Hunter Title");
             Assert.Equal(Color.Red.ToArgb(), preview.ForeColor.ToArgb());
             Assert.Equal(Color.Blue.ToArgb(), preview.BackColor.ToArgb());
             Assert.Equal("Wolf Hunter Title", preview.Text);
-            Get<ListBox>("lbTitleList").SelectedItem = "999 - ";
+            Select("Title", "999 - ");
             Assert.Equal(Color.Lime.ToArgb(), preview.ForeColor.ToArgb());
             Assert.Equal("Title Preview", preview.Text);
         }
