@@ -11,7 +11,7 @@ namespace FastList2
     /// </summary>
     public class DetailsForm : Form
     {
-        protected TextBox tbDetails = new TextBox();
+        private TextBox tbDetails = new TextBox();
 
         public DetailsForm(String title)
         {

@@ -14,7 +14,8 @@ namespace DataBrowser.Tests
     /// <summary>
     /// Starts Form1 once per test run, in a fresh working folder whose config names the stand-in
     /// client (stubs/client, written by stubs/make_client.py) and whose Tools holds the stand-in
-    /// viewer. Every load appends to static lists, so nothing else loads the client's files.
+    /// viewer. Every load appends to static lists, so the client's files are loaded here only;
+    /// a reader test reads a file of its own, with ids and names no other test looks for.
     /// </summary>
     public class ClientFixture
     {
