@@ -29,6 +29,8 @@ namespace FastList2
                 // The number after the prefix picks the slot, so ItemBtn3.tex goes to Items[3]. A
                 // name without a number makes Convert throw.
                 int TabNum = Convert.ToInt32(FileNameOnly);
+                if (TabNum >= Items.Length)
+                    Array.Resize(ref Items, TabNum + 1);
 
                 LastChaos.LCTexture lct = new LastChaos.LCTexture();
                 // A texture that fails to decode leaves a blank 512x512 sheet, so lookups still
@@ -48,6 +50,8 @@ namespace FastList2
                 FileNameOnly = FileNameOnly.ToLower();
                 FileNameOnly = FileNameOnly.Replace("skillbtn", "");
                 int TabNum = Convert.ToInt32(FileNameOnly);
+                if (TabNum >= Skills.Length)
+                    Array.Resize(ref Skills, TabNum + 1);
 
                 LastChaos.LCTexture lct = new LastChaos.LCTexture();
                 if (lct.ReadFile(files2[i]))

@@ -32,12 +32,23 @@ namespace DataBrowser.Tests
             Assert.Equal(Color.Blue.ToArgb(), sheet.GetPixel(5, 40).ToArgb());
         }
 
+        /// <summary>
+        /// The client's sheets, and copies numbered 3 that leave a gap at 2.
+        /// </summary>
         [Fact]
-        public void GetIconCutsTheCellAtRowAndColumn()
+        public void GetIconCutsTheCellAtRowAndColumnOfSheetsNumberedWithAGap()
         {
-            Icons.LoadIcons(Path.Combine(Client, "data") + Path.DirectorySeparatorChar);
+            string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(data, "Interface"));
+            foreach (string file in Directory.GetFiles(Path.Combine(Client, "data", "Interface")))
+                File.Copy(file, Path.Combine(data, "Interface", Path.GetFileName(file)));
+            File.Copy(Sheet("itembtn1.tex"), Path.Combine(data, "Interface", "itembtn3.tex"));
+            File.Copy(Sheet("skillbtn0.tex"), Path.Combine(data, "Interface", "skillbtn3.tex"));
+            Icons.LoadIcons(data + Path.DirectorySeparatorChar);
             Assert.Equal(Color.Lime.ToArgb(), Argb(Icons.GetIcon(IconType.ITEM, 1, 0, 1), 16, 16));
             Assert.Equal(Color.Blue.ToArgb(), Argb(Icons.GetIcon(IconType.SKILL, 0, 1, 0), 16, 16));
+            Assert.Equal(Color.Lime.ToArgb(), Argb(Icons.GetIcon(IconType.ITEM, 3, 0, 1), 16, 16));
+            Assert.Equal(Color.Blue.ToArgb(), Argb(Icons.GetIcon(IconType.SKILL, 3, 1, 0), 16, 16));
         }
 
         [Fact]
