@@ -21,7 +21,7 @@ namespace FastList2
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             try
             {
-                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open)))
+                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // Read only to skip it; the loop runs to the end of the stream.
                     int crCount = b.ReadInt32();

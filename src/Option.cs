@@ -25,7 +25,7 @@ namespace FastList2
             ASCIIEncoding Enc = new ASCIIEncoding();
             try
             {
-                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open, FileAccess.Read)))
+                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     int sealCount = b.ReadInt32();
                     while (b.BaseStream.Position < b.BaseStream.Length)

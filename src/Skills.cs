@@ -45,7 +45,7 @@ namespace FastList2
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
             try
             {
-                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open)))
+                using (BinaryReader b = new BinaryReader(File.Open(FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // This count is read only to move past it; the loop stops at the end of the
                     // stream instead.

@@ -27,9 +27,9 @@ namespace FastList2
 
             try
             {
-                // File.Open with only a mode asks for read-write access and no sharing, so a
-                // read-only file or one held open elsewhere fails.
-                using (BinaryReader rFile = new BinaryReader(File.Open(FileName, FileMode.Open)))
+                // Read access that shares the file, so a read-only file or one held open
+                // elsewhere still loads.
+                using (BinaryReader rFile = new BinaryReader(File.Open(FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // The count is skipped. Entries are read until the end of the stream.
                     int titleSize = rFile.ReadInt32();

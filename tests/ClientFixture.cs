@@ -81,6 +81,24 @@ namespace DataBrowser.Tests
             return text;
         }
 
+        /// <summary>
+        /// Runs a call that may show a message box, closing every window but Form1 that opens
+        /// while it runs, so a failure returns instead of waiting for a click.
+        /// </summary>
+        public static bool ClosingMessageBoxes(Func<bool> call)
+        {
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                        window.Close();
+                };
+                timer.Start();
+                return call();
+            }
+        }
+
         public static int Argb(Image image, int x, int y)
         {
             return ((Bitmap)image).GetPixel(x, y).ToArgb();

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using FastList2;
 using Xunit;
@@ -32,6 +33,15 @@ namespace DataBrowser.Tests
             Assert.Contains("Level : 2\r\n", details);
             Assert.Contains("Power : 80\r\n", details);
             Assert.Equal("", new SkillDetails(12345).Controls[0].Text);
+        }
+
+        [Fact]
+        public void AFileHeldOpenForReadingElsewhereStillLoads()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[4]); // a count of 0 and no skills
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.True(ClosingMessageBoxes(() => Skills.LoadFromFile(file)));
         }
     }
 }
