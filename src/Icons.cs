@@ -64,8 +64,7 @@ namespace FastList2
 
         public static Image GetIcon(IconType type, int id, int row, int col)
         {
-            // ACTION has no sheet, so it keeps this blank image and yields an empty icon.
-            Image img2 = new Bitmap(512, 512);
+            Image img2 = null;
 
             switch (type)
             {
@@ -74,6 +73,10 @@ namespace FastList2
                     break;
                 case IconType.SKILL:
                     img2 = Skills[id];
+                    break;
+                case IconType.ACTION:
+                    // ACTION has no sheet, so it gets this blank image and yields an empty icon.
+                    img2 = new Bitmap(512, 512);
                     break;
             }
 

@@ -283,6 +283,7 @@ namespace FastList2
                 g.DrawImage(img2, 0, 0, crop, GraphicsUnit.Pixel);
                 g.Dispose();
             }
+            img2.Dispose();
             
             return skillImage;
         }

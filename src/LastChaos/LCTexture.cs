@@ -264,8 +264,8 @@ namespace LastChaos
         {
             try
             {
-                Bitmap img = DecodedBitmap;
-                img.Save(FileName, Format);
+                using (Bitmap img = DecodedBitmap)
+                    img.Save(FileName, Format);
                 
                 return true;
             }
