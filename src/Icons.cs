@@ -40,6 +40,10 @@ namespace FastList2
                 else
                     Items[TabNum] = new Bitmap(512, 512);
             }
+            // A number with no file, such as 0 when the files start at 1, gets a blank sheet too.
+            for (int i = 0; i < Items.Length; i++)
+                if (Items[i] == null)
+                    Items[i] = new Bitmap(512, 512);
 
             // Load Skill Icons
             string[] files2 = Directory.GetFiles(path + "Interface", "skillbtn*.tex");
@@ -59,6 +63,9 @@ namespace FastList2
                 else
                     Skills[TabNum] = new Bitmap(512, 512);
             }
+            for (int i = 0; i < Skills.Length; i++)
+                if (Skills[i] == null)
+                    Skills[i] = new Bitmap(512, 512);
 
         }
 

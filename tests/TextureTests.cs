@@ -49,6 +49,7 @@ namespace DataBrowser.Tests
             Assert.Equal(Color.Blue.ToArgb(), Argb(Icons.GetIcon(IconType.SKILL, 0, 1, 0), 16, 16));
             Assert.Equal(Color.Lime.ToArgb(), Argb(Icons.GetIcon(IconType.ITEM, 3, 0, 1), 16, 16));
             Assert.Equal(Color.Blue.ToArgb(), Argb(Icons.GetIcon(IconType.SKILL, 3, 1, 0), 16, 16));
+            Assert.Equal(0, Argb(Icons.GetIcon(IconType.ITEM, 2, 0, 0), 16, 16));
         }
 
         [Fact]
