@@ -263,27 +263,26 @@ namespace FastList2
         /// </summary>
         public static Bitmap Icon(int ID, int Row, int Col)
         {
-            Image img2;
+            Image sheet;
             if (File.Exists("Images/SkillBtn" + ID + ".jpg"))
             {
-                img2 = Image.FromFile("Images/SkillBtn" + ID + ".jpg");
+                sheet = Image.FromFile("Images/SkillBtn" + ID + ".jpg");
             }
             else
             {
-                img2 = new Bitmap(200, 200);
+                sheet = new Bitmap(200, 200);
             }
             Bitmap skillImage = new Bitmap(42, 42);
             using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(skillImage))
             {
                 // Row and column count 32-pixel cells, so row 1, column 2 starts the cut at x=64,
                 // y=32.
-                int rows = (Row) * 32;
-                int cols = (Col) * 32;
-                Rectangle crop = new Rectangle(cols, rows, 64, 64);
-                g.DrawImage(img2, 0, 0, crop, GraphicsUnit.Pixel);
-                g.Dispose();
+                int top = Row * 32;
+                int left = Col * 32;
+                Rectangle crop = new Rectangle(left, top, 64, 64);
+                g.DrawImage(sheet, 0, 0, crop, GraphicsUnit.Pixel);
             }
-            img2.Dispose();
+            sheet.Dispose();
             
             return skillImage;
         }
