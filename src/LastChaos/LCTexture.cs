@@ -198,15 +198,9 @@ namespace LastChaos
         {
             for (int i = 0; i < data.Length; i += 4)
             {
-                byte tmp = data[i];
-                byte g = data[i + 1];
-                byte b = data[i + 2];
-                byte a = data[i + 3];
-
-                data[i] = b;
-                data[i + 1] = g;
-                data[i + 2] = tmp;
-                data[i + 3] = a;
+                byte r = data[i];
+                data[i] = data[i + 2];
+                data[i + 2] = r;
             }
             return data;
         }
@@ -218,13 +212,9 @@ namespace LastChaos
         {
             for (int i = 0; i < data.Length; i += 3)
             {
-                byte tmp = data[i];
-                byte g = data[i + 1];
-                byte b = data[i + 2];
-
-                data[i] = b;
-                data[i + 1] = g;
-                data[i + 2] = tmp;
+                byte r = data[i];
+                data[i] = data[i + 2];
+                data[i + 2] = r;
             }
             return data;
         }
