@@ -36,9 +36,9 @@ namespace FastList2
             // the error stay in the lists.
             try
             {
-                FileStream CATALOG = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                FileStream catalogFile = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // Disposing the reader also closes the FileStream it wraps.
-                using (BinaryReader rFile = new BinaryReader(CATALOG))
+                using (BinaryReader rFile = new BinaryReader(catalogFile))
                 {
                     // The leading count is read only to get past it. Records are read until the
                     // stream ends, not up to this count.

@@ -100,18 +100,18 @@ namespace FastList2
             }
             else
             {
-                // This local differs from the clientPath field only by case. The field is assigned
-                // only after LC.exe has been found in the chosen folder.
-                String ClientPath = "";
+                // The clientPath field is assigned only after LC.exe has been found in the chosen
+                // folder.
+                String selectedPath = "";
                 if(fbd.ShowDialog()==DialogResult.OK)
-                    ClientPath = fbd.SelectedPath;
-                if (File.Exists(ClientPath + "\\LC.exe"))
+                    selectedPath = fbd.SelectedPath;
+                if (File.Exists(selectedPath + "\\LC.exe"))
                 {
-                    clientPath = ClientPath;
+                    clientPath = selectedPath;
                     // The config file is written only after a folder has been validated, so the
                     // next start skips the dialog.
                     StreamWriter configurationFile = new StreamWriter("config");
-                    configurationFile.WriteLine(ClientPath);
+                    configurationFile.WriteLine(selectedPath);
                     configurationFile.Close();
                     configOk = true;
                     MessageBox.Show("Congratulations FastList 2.0 is successfully configured\r\nHave Fun!");
@@ -324,10 +324,10 @@ namespace FastList2
         {
             // The id is passed straight to the details window without checking it exists in the
             // loaded data.
-            int ItemID = GetId(lbNpcList.Text);
-            if (ItemID != -1)
+            int NpcID = GetId(lbNpcList.Text);
+            if (NpcID != -1)
             {
-                NpcDetails ndls = new NpcDetails(ItemID);
+                NpcDetails ndls = new NpcDetails(NpcID);
                 ndls.Show();
             }
         }
